@@ -51,7 +51,11 @@ namespace ProfileManager_HR_Test
         {
 
             frmCredentials frmPopup = new frmCredentials();
-            frmPopup.ShowDialog(this);
+            // Mono raises no Activated when a modal dialog closes, so saved credentials are read here.
+            if (frmPopup.ShowDialog(this) == DialogResult.OK)
+            {
+                GetCredentials();
+            }
             // ShowDialog does not dispose the form when it closes, so it is disposed here.
             frmPopup.Dispose();
 

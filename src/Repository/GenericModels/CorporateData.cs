@@ -1,0 +1,7 @@
+namespace ProfileManager.Repository.GenericModels
+{
+    public class CorporateData
+    {
+        public string ReferenceName { get; set; }
+    }
+}
