@@ -129,6 +129,7 @@ namespace ProfileManager_HR_Test
             this.tabControl.SelectedIndex = 0;
             this.tabControl.Size = new System.Drawing.Size(1412, 578);
             this.tabControl.TabIndex = 1;
+            this.tabControl.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabPage3_Click);
             // 
             // tabPage1
             // 
@@ -428,7 +429,6 @@ namespace ProfileManager_HR_Test
             this.tabPage3.TabIndex = 2;
             this.tabPage3.Text = "Process Traveller";
             this.tabPage3.UseVisualStyleBackColor = true;
-            this.tabPage3.Enter += new System.EventHandler(this.tabPage3_Click);
             // 
             // textJsonProcessTraveller
             // 

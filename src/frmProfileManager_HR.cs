@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -377,12 +378,18 @@ namespace ProfileManager_HR_Test
         }
 
         /// <summary>
-        /// Despite its name, this is wired to the tab's Enter event. The grid reloads from the
+        /// Despite its name, this is wired to the tab control's Selected event, not to the page's
+        /// Enter, which Mono raises on every focus change inside the page. The grid reloads from the
         /// format file each time the tab is entered, so values typed earlier are lost. The JSON box
         /// is also reset.
         /// </summary>
         private void tabPage3_Click(object sender, EventArgs e)
         {
+            // Selected is raised for every tab; only this one loads its grid.
+            if (tabControl.SelectedTab != tabPage3)
+            {
+                return;
+            }
 
             string fileLine = string.Empty;
 
@@ -396,10 +403,9 @@ namespace ProfileManager_HR_Test
                     // Clean out Data Grid if required
                     do
                     {
-                        // Rows are removed while enumerating, and the uncommitted new row cannot
-                        // be removed. Both throw, and the exceptions are swallowed, so the loop
-                        // repeats until only that new row remains.
-                        foreach (DataGridViewRow item in dataGridViewTraveller.Rows)
+                        // Rows are removed from a copy of the collection. The uncommitted new row
+                        // cannot be removed; that throws and is swallowed, so only it remains.
+                        foreach (DataGridViewRow item in dataGridViewTraveller.Rows.Cast<DataGridViewRow>().ToList())
                         {
                             try
                             {
@@ -463,8 +469,8 @@ namespace ProfileManager_HR_Test
                     CorporateFields = string.Empty,
                 };
 
-                // The JSON starts with every field as an empty string, until a cell click rebuilds
-                // it from the grid.
+                // The JSON starts with every field as an empty string, until an edit or a cell
+                // click rebuilds it from the grid.
                 textJsonProcTraveller.Text = JsonConvert.SerializeObject(attributes);
 
             }
@@ -473,6 +479,7 @@ namespace ProfileManager_HR_Test
 
         private void dataGridViewTraveller_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
+            dataGridViewTravellerCellEdit();
         }
 
         /// <summary>
@@ -706,11 +713,14 @@ namespace ProfileManager_HR_Test
             // Load in JSON Data
             textJsonProcTraveller.Text = JsonConvert.SerializeObject(attributesValues);
 
-            // An Action of "D" enables Process even when required fields are empty. This method
-            // only ever enables the button; nothing here disables it again.
+            // An Action of "D" enables Process even when required fields are empty.
             if (exitCheckFields == true || attributesValues.Action == "D")
             {
                 btnInvokeProcess.Enabled = true;
+            }
+            else
+            {
+                btnInvokeProcess.Enabled = false;
             }
         }
 
@@ -763,8 +773,8 @@ namespace ProfileManager_HR_Test
 
             }
 
-            // The JSON and Process button are refreshed on every cell click, because CellEndEdit
-            // does nothing. A typed value is only picked up on the next click.
+            // The JSON and Process button are also refreshed on every cell click, so a value a
+            // dialog wrote is picked up.
             dataGridViewTravellerCellEdit();
 
         }
