@@ -14,16 +14,17 @@ namespace ProfileManager_HR_Test
         /// string.
         /// </summary>
         public string ReturnValue { get; set; }
-        private string JsonCredentialsHeader = string.Empty, ColumnType;
+        private string JsonCredentialsHeader = string.Empty, ColumnType, CellValue;
 
         /// <summary>
-        /// cellvalue is accepted but not used, so the grid always starts with empty values.
+        /// cellvalue is what Save last wrote into the cell; the grid starts with its values.
         /// CredentialsHeader is passed unchanged to the reference-data service.
         /// </summary>
         public frmGenerics(string cellvalue, string Column, string CredentialsHeader)
         {
             InitializeComponent();
             ColumnType = Column;
+            CellValue = cellvalue;
             JsonCredentialsHeader = CredentialsHeader;
             lblUrl.Text = "Column: " + Column;
             lblUrl.ForeColor = System.Drawing.Color.Red;
@@ -66,6 +67,18 @@ namespace ProfileManager_HR_Test
                     // ################
                     // Load corporate fields - Start
 
+                    // Values saved earlier are shown again beside their field names. A cell that
+                    // holds no saved list shows none.
+                    List<CorporateFields> savedFields;
+                    try
+                    {
+                        savedFields = JsonConvert.DeserializeObject<List<CorporateFields>>(CellValue) ?? new List<CorporateFields>();
+                    }
+                    catch (Exception)
+                    {
+                        savedFields = new List<CorporateFields>();
+                    }
+
                     try
                     {
                         // This sets the protocol for the whole process through the static
@@ -92,7 +105,7 @@ namespace ProfileManager_HR_Test
                                 DataGridViewRow rows = (DataGridViewRow)dataGridViewGenerics.Rows[0].Clone();
 
                                 rows.Cells[0].Value = cData.ReferenceName;
-                                rows.Cells[1].Value = string.Empty;
+                                rows.Cells[1].Value = savedFields.Find(field => field.CorporateField == cData.ReferenceName)?.Value ?? string.Empty;
 
                                 dataGridViewGenerics.Rows.Add(rows);
                             }
@@ -102,15 +115,16 @@ namespace ProfileManager_HR_Test
                     {
                         try
                         {
-                            // InnerException is often null, and then ToString throws. The inner
-                            // catch falls back to a generic message so the dialog still opens with
-                            // an empty grid.
-                            MessageBox.Show(ex.InnerException.ToString(), "ProfileManager HR Test");
+                            // A SOAP fault has no InnerException, so the exception itself is
+                            // shown. The dialog still opens, but Save stays off so that an empty
+                            // list cannot replace the saved one.
+                            MessageBox.Show((ex.InnerException ?? ex).ToString(), "ProfileManager HR Test");
                         }
                         catch(Exception ex1)
                         {
                             MessageBox.Show("Exception", "ProfileManager HR Test");
                         }
+                        btnSave.Enabled = false;
                     }
 
                     // Load corporate fields - End
@@ -119,6 +133,20 @@ namespace ProfileManager_HR_Test
                     break;
 
                 case "TravelDocuments":
+                    // Values saved earlier are shown again. A cell that holds no saved document
+                    // shows none.
+                    var savedIdentity = new Models.IdentityDocument();
+                    var savedPassport = new Models.PassportDocument();
+                    try
+                    {
+                        var savedTravel = JsonConvert.DeserializeObject<TravelDocument>(CellValue) ?? new TravelDocument();
+                        savedIdentity = JsonConvert.DeserializeObject<Models.IdentityDocument>(savedTravel.IdentityDocument ?? string.Empty) ?? savedIdentity;
+                        savedPassport = JsonConvert.DeserializeObject<Models.PassportDocument>(savedTravel.PassportDocument ?? string.Empty) ?? savedPassport;
+                    }
+                    catch (Exception)
+                    {
+                    }
+
                     try
                     {
                         // The save handler reads these rows back by position (Rows[0] to Rows[7]).
@@ -127,7 +155,7 @@ namespace ProfileManager_HR_Test
                         DataGridViewRow rows = (DataGridViewRow)dataGridViewGenerics.Rows[0].Clone();
 
                         rows.Cells[0].Value = "Identity Number";
-                        rows.Cells[1].Value = string.Empty;
+                        rows.Cells[1].Value = savedIdentity.Number;
 
                         dataGridViewGenerics.Rows.Add(rows);
 
@@ -135,49 +163,49 @@ namespace ProfileManager_HR_Test
 
                 
                         rows.Cells[0].Value = "Identity Nationality";
-                        rows.Cells[1].Value = string.Empty;
+                        rows.Cells[1].Value = savedIdentity.Nationality;
 
                         dataGridViewGenerics.Rows.Add(rows);
 
                         rows = (DataGridViewRow)dataGridViewGenerics.Rows[0].Clone();
 
                         rows.Cells[0].Value = "Passport Number";
-                        rows.Cells[1].Value = string.Empty;
+                        rows.Cells[1].Value = savedPassport.Number;
 
                         dataGridViewGenerics.Rows.Add(rows);
 
                         rows = (DataGridViewRow)dataGridViewGenerics.Rows[0].Clone();
 
                         rows.Cells[0].Value = "Passport Country of Issue";
-                        rows.Cells[1].Value = string.Empty;
+                        rows.Cells[1].Value = savedPassport.CountryOfIssue;
 
                        dataGridViewGenerics.Rows.Add(rows);
 
                         rows = (DataGridViewRow)dataGridViewGenerics.Rows[0].Clone();
 
                         rows.Cells[0].Value = "Passport City of Issue";
-                        rows.Cells[1].Value = string.Empty;
+                        rows.Cells[1].Value = savedPassport.CityOfIssue;
 
                         dataGridViewGenerics.Rows.Add(rows);
 
                         rows = (DataGridViewRow)dataGridViewGenerics.Rows[0].Clone();
 
                         rows.Cells[0].Value = "Passport Nationality";
-                        rows.Cells[1].Value = string.Empty;
+                        rows.Cells[1].Value = savedPassport.Nationality;
 
                         dataGridViewGenerics.Rows.Add(rows);
 
                         rows = (DataGridViewRow)dataGridViewGenerics.Rows[0].Clone();
 
                         rows.Cells[0].Value = "Passport Date of Issue";
-                        rows.Cells[1].Value = string.Empty;
+                        rows.Cells[1].Value = savedPassport.DateOfIssue;
 
                         dataGridViewGenerics.Rows.Add(rows);
 
                         rows = (DataGridViewRow)dataGridViewGenerics.Rows[0].Clone();
 
                         rows.Cells[0].Value = "Passport Date of Expiry";
-                        rows.Cells[1].Value = string.Empty;
+                        rows.Cells[1].Value = savedPassport.DateOfExpiry;
 
                         dataGridViewGenerics.Rows.Add(rows);
 
@@ -185,9 +213,9 @@ namespace ProfileManager_HR_Test
                     }
                     catch(Exception ex)
                     {
-                        // This rethrows only the inner exception, so the constructor fails and the
-                        // form is never shown.
-                        throw ex.InnerException;
+                        // This rethrows the inner exception, or the exception itself where it has
+                        // none, so the constructor fails and the form is never shown.
+                        throw ex.InnerException ?? ex;
                     }
 
                     break;

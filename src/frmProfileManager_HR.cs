@@ -75,7 +75,7 @@ namespace ProfileManager_HR_Test
         /// </summary>
         private void GetCredentials()
         {
-            int count = 0;
+            var keys = new HashSet<string>();
             string fileCredentials = ConfigurationManager.AppSettings["ProfileManager_HR_Credentials"];
             if (File.Exists(fileCredentials))
             {
@@ -104,24 +104,23 @@ namespace ProfileManager_HR_Test
                         {
                             case "UserToken":
                                 textToken.Text = splitValue.Value;
-                                count++;
+                                keys.Add(splitValue.Attribute);
                                 break;
                             case "Username":
                                 textUsername.Text = splitValue.Value;
-                                count++;
+                                keys.Add(splitValue.Attribute);
                                 break;
                             case "Password":
                                 textPassword.Text = splitValue.Value;
-                                count++;
+                                keys.Add(splitValue.Attribute);
                                 break;
                         }
 
                     }
                 }
 
-                // The count is of matched lines, not distinct keys. A repeated key still adds one,
-                // and its last value wins.
-                if (count == 3)
+                // Each of the three keys counts once, so a repeated key's last value wins.
+                if (keys.Count == 3)
                 {
                     var header = new Header
                     {
@@ -154,19 +153,20 @@ namespace ProfileManager_HR_Test
                             // The file is overwritten, not appended. Each line is
                             // "FormatHRName|IsRequired", for example "Surname|True", which is the
                             // layout tabPage3_Click splits on '|'.
-                            TextWriter textWriter = new StreamWriter(ConfigurationManager.AppSettings["ProfileManager_HR_Format"], false);
-                            foreach (var itemContent in responseContent)
+                            using (TextWriter textWriter = new StreamWriter(ConfigurationManager.AppSettings["ProfileManager_HR_Format"], false))
                             {
-                                textWriter.WriteLine(itemContent.FormatHRName.ToString().Trim() + "|" + itemContent.IsRequired.ToString().Trim());
+                                foreach (var itemContent in responseContent)
+                                {
+                                    textWriter.WriteLine(itemContent.FormatHRName.ToString().Trim() + "|" + itemContent.IsRequired.ToString().Trim());
+                                }
                             }
-                            textWriter.Close();
                         }
                     }
                     catch (Exception ex)
                     {
                         // Callers see the inner exception, not the wrapper from the service
-                        // client.
-                        throw ex.InnerException;
+                        // client, or the exception itself where it has none.
+                        throw ex.InnerException ?? ex;
                     }
 
                 }
@@ -264,11 +264,10 @@ namespace ProfileManager_HR_Test
             }
             catch (Exception ex)
             {
-                // InnerException may be null. Then ToString throws, and the inner catch shows a
-                // plain "Exception" message.
+                // A SOAP fault has no InnerException, so the exception itself is shown.
                 try
                 {
-                    MessageBox.Show(ex.InnerException.ToString(), "ProfileManager HR Test");
+                    MessageBox.Show((ex.InnerException ?? ex).ToString(), "ProfileManager HR Test");
                 }
                 catch (Exception)
                 {
@@ -741,9 +740,8 @@ namespace ProfileManager_HR_Test
             columnName = Convert.ToString(dataGridViewTraveller[0, e.RowIndex].Value);
             try
             {
-                // This takes the clicked cell's value, which is column 2 only when the Value
-                // column itself was clicked.
-                columnValue = dataGridViewTraveller[e.ColumnIndex, e.RowIndex].Value.ToString();
+                // The dialog is handed the Value column, whichever column was clicked.
+                columnValue = dataGridViewTraveller[2, e.RowIndex].Value.ToString();
             }
             catch (Exception)
             {
@@ -805,7 +803,7 @@ namespace ProfileManager_HR_Test
             {
                 try
                 {
-                    MessageBox.Show(ex.InnerException.ToString(), "ProfileManager HR Test");
+                    MessageBox.Show((ex.InnerException ?? ex).ToString(), "ProfileManager HR Test");
                 }
                 catch (Exception)
                 {

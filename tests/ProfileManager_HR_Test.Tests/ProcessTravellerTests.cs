@@ -97,12 +97,16 @@ namespace ProfileManager_HR_Test.Tests
                 Assert.Equal(saved, grid[2, CorporateFields].Value);
                 Assert.Equal(saved, (string)JObject.Parse(Find<TextBox>(form, "textJsonProcTraveller").Text)["CorporateFields"]);
 
-                WhileModal(() => Click(grid, 0, CorporateFields), dialog =>
+                // Opened again from the name column, the dialog shows the saved values.
+                string reopened = WhileModal(() => Click(grid, 0, CorporateFields), dialog =>
                 {
-                    Type(Find<DataGridView>(dialog, "dataGridViewGenerics"), 0, "CC2");
+                    var fields = Find<DataGridView>(dialog, "dataGridViewGenerics");
+                    string shown = fields[1, 0].Value + "," + fields[1, 1].Value;
+                    Type(fields, 0, "CC2");
                     Find<Button>(dialog, "btnCancel").PerformClick();
-                    return null;
+                    return shown;
                 });
+                Assert.Equal("CC1,", reopened);
                 Assert.Equal(saved, grid[2, CorporateFields].Value);
             }
         }
@@ -130,6 +134,15 @@ namespace ProfileManager_HR_Test.Tests
                 Assert.Equal("{\"Number\":\"v0\",\"Nationality\":\"v1\"}", (string)travel["IdentityDocument"]);
                 Assert.Equal("{\"Number\":\"v2\",\"CountryOfIssue\":\"v3\",\"CityOfIssue\":\"v4\",\"Nationality\":\"v5\",\"DateOfIssue\":\"v6\",\"DateOfExpiry\":\"v7\"}",
                     (string)travel["PassportDocument"]);
+
+                string reopened = WhileModal(() => Click(grid, 1, TravelDocuments), dialog =>
+                {
+                    var documents = Find<DataGridView>(dialog, "dataGridViewGenerics");
+                    string shown = documents[1, 0].Value + "," + documents[1, 7].Value;
+                    Find<Button>(dialog, "btnCancel").PerformClick();
+                    return shown;
+                });
+                Assert.Equal("v0,v7", reopened);
             }
         }
     }

@@ -29,7 +29,7 @@ namespace ProfileManager_HR_Test.Tests
         }
 
         [Fact]
-        public void AFaultFromTheServiceShowsExceptionInTheBox()
+        public void AFaultFromTheServiceShowsItsTextInTheBox()
         {
             File.WriteAllText(CredentialsFile, Account);
 
@@ -41,7 +41,7 @@ namespace ProfileManager_HR_Test.Tests
 
                 string text = WhileModal(() => Find<Button>(form, "btnInvokeReference").PerformClick(), MessageText);
 
-                Assert.Equal("Exception", text);
+                Assert.Contains("The header's credentials are not accepted", text);
                 Assert.Contains("GetReferenceData C: fault:", StandIn.Log.ToString());
             }
         }

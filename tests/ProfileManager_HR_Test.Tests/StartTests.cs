@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -30,6 +31,16 @@ namespace ProfileManager_HR_Test.Tests
             Assert.Equal("Action|True", formats[0]);
             Assert.Equal("Title|False", formats[2]);
             Assert.Equal("CorporateFields|False", formats[15]);
+        }
+
+        [Fact]
+        public void StartWithAnAccountTheServiceRefusesThrowsTheServiceFault()
+        {
+            File.WriteAllText(CredentialsFile, "UserToken:QA-TOKEN-01\nUsername:hr.tester\nPassword:wrong\n");
+
+            var fault = Assert.ThrowsAny<Exception>(() => new frmProfileManager_HR());
+
+            Assert.Contains("The header's credentials are not accepted", fault.Message);
         }
 
         [Fact]
