@@ -129,7 +129,7 @@ namespace ProfileManager_HR_Test
             this.tabControl.SelectedIndex = 0;
             this.tabControl.Size = new System.Drawing.Size(1412, 578);
             this.tabControl.TabIndex = 1;
-            this.tabControl.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabPage3_Click);
+            this.tabControl.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabControl_Selected);
             // 
             // tabPage1
             // 

@@ -152,7 +152,7 @@ namespace ProfileManager_HR_Test
 
                             // The file is overwritten, not appended. Each line is
                             // "FormatHRName|IsRequired", for example "Surname|True", which is the
-                            // layout tabPage3_Click splits on '|'.
+                            // layout tabControl_Selected splits on '|'.
                             using (TextWriter textWriter = new StreamWriter(ConfigurationManager.AppSettings["ProfileManager_HR_Format"], false))
                             {
                                 foreach (var itemContent in responseContent)
@@ -377,12 +377,11 @@ namespace ProfileManager_HR_Test
         }
 
         /// <summary>
-        /// Despite its name, this is wired to the tab control's Selected event, not to the page's
-        /// Enter, which Mono raises on every focus change inside the page. The grid reloads from the
-        /// format file each time the tab is entered, so values typed earlier are lost. The JSON box
-        /// is also reset.
+        /// Wired to the tab control's Selected event, not to the page's Enter, which Mono raises on
+        /// every focus change inside the page. The grid reloads from the format file each time the
+        /// tab is entered, so values typed earlier are lost. The JSON box is also reset.
         /// </summary>
-        private void tabPage3_Click(object sender, EventArgs e)
+        private void tabControl_Selected(object sender, EventArgs e)
         {
             // Selected is raised for every tab; only this one loads its grid.
             if (tabControl.SelectedTab != tabPage3)
