@@ -32,7 +32,7 @@ namespace ProfileManager_HR_Test
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmGenerics));
             this.contextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.lblUsername = new System.Windows.Forms.Label();
-            this.lblUrl = new System.Windows.Forms.Label();
+            this.lblColumn = new System.Windows.Forms.Label();
             this.dataGridViewGenerics = new System.Windows.Forms.DataGridView();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
@@ -58,14 +58,14 @@ namespace ProfileManager_HR_Test
             this.lblUsername.Text = "User Name:";
             this.lblUsername.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
-            // lblUrl
+            // lblColumn
             // 
-            this.lblUrl.AutoSize = true;
-            this.lblUrl.Location = new System.Drawing.Point(386, 14);
-            this.lblUrl.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.lblUrl.Name = "lblUrl";
-            this.lblUrl.Size = new System.Drawing.Size(0, 20);
-            this.lblUrl.TabIndex = 3;
+            this.lblColumn.AutoSize = true;
+            this.lblColumn.Location = new System.Drawing.Point(386, 14);
+            this.lblColumn.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblColumn.Name = "lblColumn";
+            this.lblColumn.Size = new System.Drawing.Size(0, 20);
+            this.lblColumn.TabIndex = 3;
             // 
             // dataGridViewGenerics
             // 
@@ -125,7 +125,7 @@ namespace ProfileManager_HR_Test
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.dataGridViewGenerics);
-            this.Controls.Add(this.lblUrl);
+            this.Controls.Add(this.lblColumn);
             this.Controls.Add(this.lblUsername);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
@@ -143,7 +143,7 @@ namespace ProfileManager_HR_Test
 
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip;
         private System.Windows.Forms.Label lblUsername;
-        private System.Windows.Forms.Label lblUrl;
+        private System.Windows.Forms.Label lblColumn;
         private System.Windows.Forms.DataGridView dataGridViewGenerics;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnCancel;

@@ -26,17 +26,17 @@ namespace ProfileManager_HR_Test
             ColumnType = Column;
             CellValue = cellvalue;
             JsonCredentialsHeader = CredentialsHeader;
-            lblUrl.Text = "Column: " + Column;
-            lblUrl.ForeColor = System.Drawing.Color.Red;
+            lblColumn.Text = "Column: " + Column;
+            lblColumn.ForeColor = System.Drawing.Color.Red;
 
             // Load the rows for the selected column type
-            frmProfileManagerHRLoad();
+            frmGenericsLoad();
         }
 
         /// <summary>
         /// Load the Corporate Field or Travel Document rows into the grid
         /// </summary>
-        private void frmProfileManagerHRLoad()
+        private void frmGenericsLoad()
         {
 
             // Clear all the data from the grid view by default.
