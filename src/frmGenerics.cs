@@ -93,11 +93,11 @@ namespace ProfileManager_HR_Test
                             // into a list of CorporateData. Each ReferenceName becomes one
                             // read-only field name in the grid.
                             var objectResponse = client.GetReferenceData(JsonCredentialsHeader, "G");
-                            var clCDataRequest = JsonConvert.DeserializeObject<List<CorporateData>>(objectResponse);
+                            var clCDataResponse = JsonConvert.DeserializeObject<List<CorporateData>>(objectResponse);
 
                             // Loop through all the corporate fields
 
-                            foreach (CorporateData cData in clCDataRequest)
+                            foreach (CorporateData cData in clCDataResponse)
                             {
                                 // Rows[0] is only a template to clone from, so the clone already
                                 // has the grid's two columns. The clearing loop above stops once

@@ -49,7 +49,7 @@ namespace ProfileManager_HR_Test
             this.textEmailAddress = new System.Windows.Forms.TextBox();
             this.textEmployeeNo = new System.Windows.Forms.TextBox();
             this.tabPage3 = new System.Windows.Forms.TabPage();
-            this.textJsonProcessTraveller = new System.Windows.Forms.Label();
+            this.lblJsonProcessTraveller = new System.Windows.Forms.Label();
             this.dataGridViewTraveller = new System.Windows.Forms.DataGridView();
             this.FieldName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.isRequired = new System.Windows.Forms.DataGridViewCheckBoxColumn();
@@ -417,7 +417,7 @@ namespace ProfileManager_HR_Test
             // 
             // tabPage3
             // 
-            this.tabPage3.Controls.Add(this.textJsonProcessTraveller);
+            this.tabPage3.Controls.Add(this.lblJsonProcessTraveller);
             this.tabPage3.Controls.Add(this.dataGridViewTraveller);
             this.tabPage3.Controls.Add(this.textJsonProcTraveller);
             this.tabPage3.Controls.Add(this.btnInvokeProcess);
@@ -430,15 +430,15 @@ namespace ProfileManager_HR_Test
             this.tabPage3.Text = "Process Traveller";
             this.tabPage3.UseVisualStyleBackColor = true;
             // 
-            // textJsonProcessTraveller
+            // lblJsonProcessTraveller
             // 
-            this.textJsonProcessTraveller.AutoSize = true;
-            this.textJsonProcessTraveller.Location = new System.Drawing.Point(674, 45);
-            this.textJsonProcessTraveller.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.textJsonProcessTraveller.Name = "textJsonProcessTraveller";
-            this.textJsonProcessTraveller.Size = new System.Drawing.Size(177, 20);
-            this.textJsonProcessTraveller.TabIndex = 4;
-            this.textJsonProcessTraveller.Text = "Json (Process Traveller)";
+            this.lblJsonProcessTraveller.AutoSize = true;
+            this.lblJsonProcessTraveller.Location = new System.Drawing.Point(674, 45);
+            this.lblJsonProcessTraveller.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblJsonProcessTraveller.Name = "lblJsonProcessTraveller";
+            this.lblJsonProcessTraveller.Size = new System.Drawing.Size(177, 20);
+            this.lblJsonProcessTraveller.TabIndex = 4;
+            this.lblJsonProcessTraveller.Text = "Json (Process Traveller)";
             // 
             // dataGridViewTraveller
             // 
@@ -687,7 +687,7 @@ namespace ProfileManager_HR_Test
         private System.Windows.Forms.Label lblJsonHeaderGetReferenceData;
         private System.Windows.Forms.Label lblJsonValidateTraveller;
         private System.Windows.Forms.DataGridView dataGridViewTraveller;
-        private System.Windows.Forms.Label textJsonProcessTraveller;
+        private System.Windows.Forms.Label lblJsonProcessTraveller;
         private System.Windows.Forms.RadioButton radioCorporate;
         private System.Windows.Forms.DataGridViewTextBoxColumn FieldName;
         private System.Windows.Forms.DataGridViewCheckBoxColumn isRequired;

@@ -489,7 +489,7 @@ namespace ProfileManager_HR_Test
         {
 
             var attributesValues = new AttributesProcess();
-            bool exitCheckFields = true;
+            bool requiredFieldsFilled = true;
 
             foreach (DataGridViewRow row in dataGridViewTraveller.Rows)
             {
@@ -515,12 +515,12 @@ namespace ProfileManager_HR_Test
                     {
                         if (string.IsNullOrEmpty(row.Cells[2].Value.ToString()))
                         {
-                            exitCheckFields = false;
+                            requiredFieldsFilled = false;
                         }
                     }
                     catch (Exception)
                     {
-                        exitCheckFields = false;
+                        requiredFieldsFilled = false;
                     }
                 }
 
@@ -712,7 +712,7 @@ namespace ProfileManager_HR_Test
             textJsonProcTraveller.Text = JsonConvert.SerializeObject(attributesValues);
 
             // An Action of "D" enables Process even when required fields are empty.
-            if (exitCheckFields == true || attributesValues.Action == "D")
+            if (requiredFieldsFilled == true || attributesValues.Action == "D")
             {
                 btnInvokeProcess.Enabled = true;
             }
