@@ -33,8 +33,7 @@ namespace ProfileManager_HR_Test
             // page is added back.
             tabControl.TabPages.Remove(tabPage2);
 
-            string value = "URL: " + ConfigurationManager.AppSettings["ProfileManager_HR_QA_URL"];
-            lblUrl.Text = value;
+            lblUrl.Text = "URL: " + ConfigurationManager.AppSettings["ProfileManager_HR_QA_URL"];
             lblUrl.ForeColor = Color.Red;
 
             GetCredentials();
@@ -157,7 +156,7 @@ namespace ProfileManager_HR_Test
                             {
                                 foreach (var itemContent in responseContent)
                                 {
-                                    textWriter.WriteLine(itemContent.FormatHRName.ToString().Trim() + "|" + itemContent.IsRequired.ToString().Trim());
+                                    textWriter.WriteLine(itemContent.FormatHRName.Trim() + "|" + itemContent.IsRequired);
                                 }
                             }
                         }
@@ -257,7 +256,7 @@ namespace ProfileManager_HR_Test
                     }
                     else
                     {
-                        MessageBox.Show(response.ToString(), "Get Reference Data");
+                        MessageBox.Show(response, "Get Reference Data");
                     }
 
                 }
